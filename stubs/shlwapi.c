@@ -3,16 +3,16 @@
    runs of digits compare by numeric value, other characters without regard to case. */
 #include <wctype.h>
 
-static const unsigned short *skip_zeros(const unsigned short *s)
-{
-    while (*s == '0' && s[1] >= '0' && s[1] <= '9')
-        s++;
-    return s;
-}
-
 static int digit(unsigned short c)
 {
     return c >= '0' && c <= '9';
+}
+
+static const unsigned short *skip_zeros(const unsigned short *s)
+{
+    while (*s == '0' && digit(s[1]))
+        s++;
+    return s;
 }
 
 int StrCmpLogicalW(const unsigned short *psz1, const unsigned short *psz2)
