@@ -35,8 +35,7 @@ namespace Welvidor.WPFAPI.Views.Windows
             InitializeComponent();
             
             //Retreive a template corresponding to a current dialog window vm.            
-            Func<object, DependencyObject, DataTemplate> f = (x, y) => ContentSelectFunc(x, y);
-            ContentTemplateSelector = new CommonTemplateSelector(f);
+            ContentTemplateSelector = new CommonTemplateSelector(ContentSelectFunc);
         }
 
         //This property should point to the function that returns the 
